@@ -25,7 +25,8 @@ public class GameController : MonoBehaviour
         // Levels[2].
         Levels[currentLevel - 1].SetActive(true);   // fetch right level
         totalzombies = Level.ins.totalenemies;
-        txt.text = Level.ins.text;
+        paragraph = Level.ins.text;
+        StartCoroutine(TypeWriterText());
         anim = GetComponent<Animator>();
     }
 
